@@ -7,8 +7,8 @@ public class collision_detect : MonoBehaviour {
 	public static bool gameOverKontrol= false;
 	[System.NonSerialized]
 	public static bool gameOverKontrol2= false;
-	private CarExternalInput multi;
-	private CarMain carScript;
+	private multiTouch multi;
+	private carScript carScript;
 	
 	public collision_detect() {
 	}
@@ -31,19 +31,19 @@ public class collision_detect : MonoBehaviour {
 		// Matching is by exact object name, so renamed or cloned obstacles ("engel (1)") will not
 		// end the game.
 		if (col.gameObject.name == "Road_Barrier" || col.gameObject.name == "engel" || col.gameObject.name == "Signboard5") {
-			CarExternalInput.wheelAngle	 =  0;
+			multiTouch.wheelAngle	 =  0;
 			// The first flag is set immediately; the second, which gameOver polls to draw the
 			// panel, is set after the delay.
 			gameOverKontrol = true;
-			CarMain.gaz    =  0;
+			carScript.gaz    =  0;
 			yield return new WaitForSeconds(0.5f);
 			gameOverKontrol2 = true;
 		}
 		if (col.gameObject.tag == "araba") {
 			Debug.Log("oldu");
-			CarExternalInput.wheelAngle	 =  0;
+			multiTouch.wheelAngle	 =  0;
 			gameOverKontrol = true;
-			CarMain.gaz    =  0;
+			carScript.gaz    =  0;
 			yield return new WaitForSeconds(0.5f);
 			gameOverKontrol2 = true;
 		}

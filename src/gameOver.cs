@@ -9,10 +9,10 @@ public class gameOver : MonoBehaviour {
 	public GUIStyle nextLevel;
 	public GUIStyle yazi;
 	public GUIStyle v;
-	private CarExternalInput multi;
+	private multiTouch multi;
 	private timer timer;
 	private EndStateControl endstate;
-	private CarMain carScript;
+	private carScript carScript;
 	private level_select level_select;
 	private int oran= 0;
 	private int sayi= 0;
@@ -39,9 +39,9 @@ public class gameOver : MonoBehaviour {
 		// while the panel is up.
 		if (collision_detect.gameOverKontrol2 == a) {
 			global::timer.zamanDevam = false;
-			CarExternalInput.wheelAngle	 =  b;
-			CarMain.direksiyon	 =  b;
-			CarMain.gaz    =  (int)(((float)b) );
+			multiTouch.wheelAngle	 =  b;
+			carScript.direksiyon	 =  b;
+			carScript.gaz    =  (int)(((float)b) );
 			GUI.Box(new Rect(Screen.width / 2 - Screen.width / 3.6f, Screen.height / 2 - Screen.height / 3f, Screen.width / 1.8f, Screen.height / 1.5f), string.Empty, gameArka);
 			GUI.Button(new Rect(Screen.width / 2 - Screen.width / 7f, Screen.height / 2 - Screen.width / 6f, Screen.width / 3.5f, Screen.width / 6f), string.Empty, v);
 			// All three buttons are Screen.width / 9 squares, offset by Screen.width / 7 around
@@ -49,7 +49,7 @@ public class gameOver : MonoBehaviour {
 			if (GUI.Button(new Rect(Screen.width / 2 - Screen.width / 18 - Screen.width / 7, Screen.height / 2 + Screen.height / 11, Screen.width / 9, Screen.width / 9), string.Empty, main))
 				Application.LoadLevel("main_menu");
 			if (GUI.Button(new Rect(Screen.width / 2 - Screen.width / 18, Screen.height / 2 + Screen.height / 11, Screen.width / 9, Screen.width / 9), string.Empty, restart)) {
-				CarExternalInput.wheelAngle	 =  b;
+				multiTouch.wheelAngle	 =  b;
 				// Reloading the current scene resets state because Start clears both static flags.
 				Application.LoadLevel(Application.loadedLevel);
 			}

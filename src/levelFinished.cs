@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public class levelFinished : MonoBehaviour {
+public partial class levelFinished : MonoBehaviour {
 	
 	
 	public GUIStyle level;
@@ -20,10 +20,10 @@ public class levelFinished : MonoBehaviour {
 	public GUIStyle levelUp;
 	public GameObject startapp;
 	
-	CarExternalInput multi;
+	multiTouch multi;
 	collision_detect col_det;
 	timer timer;
-	CarMain carScript;
+	carScript carScript;
 	EndStateControl endstate;
 	level_select level_select;
 	level_secimi level_secimi;
