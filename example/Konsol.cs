@@ -57,9 +57,10 @@ public static class Konsol
 			for (int i = (int)Math.Round(Sayi(s[1]) * 60); i > 0; i--) Kare(null);
 			break;
 		case "hit":
+			GameObject araba = Araba();
 			GameObject engel = new GameObject(s[1]);
 			if (s.Length > 2) engel.tag = s[2];
-			Engine.Send(Araba(), "OnCollisionEnter", new Collision { gameObject = engel });
+			Engine.Send(araba, "OnCollisionEnter", new Collision { gameObject = engel });
 			break;
 		case "park":
 			Engine.Send(Sahneler.parkYeri, "OnTriggerEnter", Araba().GetComponent<Collider>());
