@@ -35,7 +35,6 @@ namespace UnityEngine
 
 		class Coroutine
 		{
-			public MonoBehaviour owner;
 			public IEnumerator steps;
 			public float due;
 		}
@@ -79,7 +78,7 @@ namespace UnityEngine
 			foreach (MonoBehaviour script in Scripts(true)) Call(script, "FixedUpdate", null);
 			foreach (MonoBehaviour script in Scripts(true)) Call(script, "Update", null);
 			foreach (Coroutine coroutine in coroutines.ToArray())
-				if (Time.time >= coroutine.due && objects.Contains(coroutine.owner.gameObject)) Step(coroutine);
+				if (Time.time >= coroutine.due) Step(coroutine);
 			gui.Clear();
 			GUI.matrix = Matrix4x4.identity;
 			foreach (MonoBehaviour script in Scripts(true)) Call(script, "OnGUI", null);
@@ -125,7 +124,7 @@ namespace UnityEngine
 			if (method == null) return;
 			object result = method.Invoke(script, method.GetParameters().Length == 0 ? null : new object[] { argument });
 			if (result is IEnumerator steps) {
-				Coroutine coroutine = new Coroutine { owner = script, steps = steps };
+				Coroutine coroutine = new Coroutine { steps = steps };
 				coroutines.Add(coroutine);
 				Step(coroutine);
 			}
