@@ -10,7 +10,7 @@ public class MenuTestleri : OyunTesti
 	{
 		Tikla("Rate");
 		Tikla("Quit");
-		Assert.True(Acildi("market://details?id=com.examplestudio.cartooncitycarparking"));
+		Assert.Contains("OpenURL market://details?id=com.examplestudio.cartooncitycarparking", Engine.printed);
 		Assert.Contains("Quit", Engine.printed);
 		Tikla("Play");
 		Assert.Equal("level_select", Engine.scenes[Application.loadedLevel]);

@@ -46,9 +46,4 @@ public abstract class OyunTesti
 		Tikla("Play");
 		Tikla(n.ToString());
 	}
-
-	protected static bool Acildi (string adres)
-	{
-		return Engine.printed.Contains("OpenURL " + adres);
-	}
 }
