@@ -243,14 +243,12 @@ public class multiTouch : MonoBehaviour
 				if(ASD<-350)carScript.direksiyon = 0.95f;
 				if(ASD<-370)carScript.direksiyon = 1.0f;
 				// When the remaining angle is smaller than one step, the wheel snaps to 0 instead
-				// of overshooting past centre; the return also skips the pedal, gear and camera
-				// checks for this frame.
+				// of overshooting past centre.
 				if ( Mathf.Abs( distance ) > Mathf.Abs( wheelAngle ) ) 
 				{
 					wheelAngle = 0;
-					return;
 				}
-				if ( wheelAngle > 0 ) wheelAngle -= distance;
+				else if ( wheelAngle > 0 ) wheelAngle -= distance;
 				else wheelAngle += distance;
 			}					
 		}
@@ -266,9 +264,8 @@ public class multiTouch : MonoBehaviour
 					// when true it uses 1.
 					if(vitesDurumu == false)carScript.motorInput = -0.85f;
 					if(vitesDurumu == true)carScript.motorInput = 1f;
-					// && binds tighter than ||, so Ended always releases, while Canceled releases
-					// only when it is over the pedal.
-					if(touch2.phase == TouchPhase.Ended || touch2.phase == TouchPhase.Canceled && gazPedali.HitTest(touch2.position))
+					// Ended or Canceled releases wherever the finger is.
+					if(touch2.phase == TouchPhase.Ended || touch2.phase == TouchPhase.Canceled)
 					{
 						carScript.motorInput = 0;
 						gazDurumu = false;
@@ -297,7 +294,7 @@ public class multiTouch : MonoBehaviour
 					carScript.fren = 35;
 					lamba_sag.renderer.enabled = true;
 					lamba_sol.renderer.enabled = true;
-					if(touch3.phase == TouchPhase.Ended || touch3.phase == TouchPhase.Canceled && frenPedali.HitTest(touch3.position))
+					if(touch3.phase == TouchPhase.Ended || touch3.phase == TouchPhase.Canceled)
 					{
 						carScript.fren = 0;
 						lamba_sag.renderer.enabled = false;

@@ -111,6 +111,11 @@ public class SehirTestleri : OyunTesti
 		Calistir("touch 3 Ended 1060 80");
 		Assert.Equal(0, carScript.fren);
 		Assert.False(hud.lamba_sag.renderer.enabled || hud.lamba_sol.renderer.enabled);
+		// A finger cancelled off its pedal lets go of the pedal too.
+		Calistir("touch 1 Began 1200 100", "touch 3 Began 1060 80", "wait 0.05", "touch 1 Canceled 600 400", "touch 3 Canceled 600 400");
+		Assert.Equal(0, carScript.motorInput);
+		Assert.Equal(0, carScript.fren);
+		Assert.False(hud.lamba_sag.renderer.enabled || hud.lamba_sol.renderer.enabled);
 	}
 
 	[Fact]
