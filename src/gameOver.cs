@@ -33,15 +33,13 @@ public class gameOver : MonoBehaviour {
 	}
 	
 	public virtual void  OnGUI () {
-		bool a= true;
-		int b= 0;
 		// OnGUI runs several times per frame, so the stop and zeroing are reapplied every call
 		// while the panel is up.
-		if (collision_detect.gameOverKontrol2 == a) {
-			global::timer.zamanDevam = false;
-			multiTouch.wheelAngle	 =  b;
-			carScript.direksiyon	 =  b;
-			carScript.gaz    =  (int)(((float)b) );
+		if (collision_detect.gameOverKontrol2 == true) {
+			timer.zamanDevam = false;
+			multiTouch.wheelAngle	 =  0;
+			carScript.direksiyon	 =  0;
+			carScript.gaz    =  0;
 			GUI.Box(new Rect(Screen.width / 2 - Screen.width / 3.6f, Screen.height / 2 - Screen.height / 3f, Screen.width / 1.8f, Screen.height / 1.5f), string.Empty, gameArka);
 			GUI.Button(new Rect(Screen.width / 2 - Screen.width / 7f, Screen.height / 2 - Screen.width / 6f, Screen.width / 3.5f, Screen.width / 6f), string.Empty, v);
 			// All three buttons are Screen.width / 9 squares, offset by Screen.width / 7 around
@@ -49,7 +47,7 @@ public class gameOver : MonoBehaviour {
 			if (GUI.Button(new Rect(Screen.width / 2 - Screen.width / 18 - Screen.width / 7, Screen.height / 2 + Screen.height / 11, Screen.width / 9, Screen.width / 9), string.Empty, main))
 				Application.LoadLevel("main_menu");
 			if (GUI.Button(new Rect(Screen.width / 2 - Screen.width / 18, Screen.height / 2 + Screen.height / 11, Screen.width / 9, Screen.width / 9), string.Empty, restart)) {
-				multiTouch.wheelAngle	 =  b;
+				multiTouch.wheelAngle	 =  0;
 				// Reloading the current scene resets state because Start clears both static flags.
 				Application.LoadLevel(Application.loadedLevel);
 			}
