@@ -40,7 +40,7 @@ public class multiTouch : MonoBehaviour
 	bool vitesKontrol2=false;
 	bool vites3=true;
 	bool kameraKontrol=false;
-	float ASD;
+	float wheelFreeAngle;
 	public AudioClip korna;
 	public GUIStyle stil;
 	
@@ -197,51 +197,51 @@ public class multiTouch : MonoBehaviour
 			if ( !Mathf.Approximately( 0, wheelAngle ) ) 
 			{
 				float distance = wheelFreeSpeed * Time.deltaTime;
-				ASD = GetAngle();
-				// This is the same table as the held case; the ASD>-10 line resets positive angles
-				// too, and then the later lines overwrite it.
-				if(ASD==0)carScript.direksiyon = 0;
-				if(ASD<10)carScript.direksiyon = 0;
-				if(ASD>0)carScript.direksiyon = 0;
-				if(ASD>-10)carScript.direksiyon = 0;
-				if(ASD>10)carScript.direksiyon = -0.1f;
-				if(ASD>30)carScript.direksiyon = -0.15f;
-				if(ASD>50)carScript.direksiyon = -0.2f;
-				if(ASD>70)carScript.direksiyon = -0.25f;
-				if(ASD>90)carScript.direksiyon = -0.3f;
-				if(ASD>110)carScript.direksiyon = -0.35f;
-				if(ASD>130)carScript.direksiyon = -0.4f;
-				if(ASD>150)carScript.direksiyon = -0.45f;
-				if(ASD>170)carScript.direksiyon = -0.5f;
-				if(ASD>190)carScript.direksiyon = -0.55f;
-				if(ASD>210)carScript.direksiyon = -0.6f;
-				if(ASD>230)carScript.direksiyon = -0.65f;
-				if(ASD>250)carScript.direksiyon = -0.7f;
-				if(ASD>270)carScript.direksiyon = -0.75f;
-				if(ASD>290)carScript.direksiyon = -0.8f;
-				if(ASD>310)carScript.direksiyon = -0.85f;
-				if(ASD>330)carScript.direksiyon = -0.9f;
-				if(ASD>350)carScript.direksiyon = -0.95f;
-				if(ASD>370)carScript.direksiyon = -1.0f;
-				if(ASD<-10)carScript.direksiyon = 0.1f;
-				if(ASD<-30)carScript.direksiyon = 0.15f;
-				if(ASD<-50)carScript.direksiyon = 0.2f;
-				if(ASD<-70)carScript.direksiyon = 0.25f;
-				if(ASD<-90)carScript.direksiyon = 0.3f;
-				if(ASD<-110)carScript.direksiyon = 0.35f;
-				if(ASD<-130)carScript.direksiyon = 0.4f;
-				if(ASD<-150)carScript.direksiyon = 0.45f;
-				if(ASD<-170)carScript.direksiyon = 0.5f;
-				if(ASD<-190)carScript.direksiyon = 0.55f;
-				if(ASD<-210)carScript.direksiyon = 0.6f;
-				if(ASD<-230)carScript.direksiyon = 0.65f;
-				if(ASD<-250)carScript.direksiyon = 0.7f;
-				if(ASD<-270)carScript.direksiyon = 0.75f;
-				if(ASD<-290)carScript.direksiyon = 0.8f;
-				if(ASD<-310)carScript.direksiyon = 0.85f;
-				if(ASD<-330)carScript.direksiyon = 0.9f;
-				if(ASD<-350)carScript.direksiyon = 0.95f;
-				if(ASD<-370)carScript.direksiyon = 1.0f;
+				wheelFreeAngle = GetAngle();
+				// This is the same table as the held case; the wheelFreeAngle>-10 line resets positive
+				// angles too, and then the later lines overwrite it.
+				if(wheelFreeAngle==0)carScript.direksiyon = 0;
+				if(wheelFreeAngle<10)carScript.direksiyon = 0;
+				if(wheelFreeAngle>0)carScript.direksiyon = 0;
+				if(wheelFreeAngle>-10)carScript.direksiyon = 0;
+				if(wheelFreeAngle>10)carScript.direksiyon = -0.1f;
+				if(wheelFreeAngle>30)carScript.direksiyon = -0.15f;
+				if(wheelFreeAngle>50)carScript.direksiyon = -0.2f;
+				if(wheelFreeAngle>70)carScript.direksiyon = -0.25f;
+				if(wheelFreeAngle>90)carScript.direksiyon = -0.3f;
+				if(wheelFreeAngle>110)carScript.direksiyon = -0.35f;
+				if(wheelFreeAngle>130)carScript.direksiyon = -0.4f;
+				if(wheelFreeAngle>150)carScript.direksiyon = -0.45f;
+				if(wheelFreeAngle>170)carScript.direksiyon = -0.5f;
+				if(wheelFreeAngle>190)carScript.direksiyon = -0.55f;
+				if(wheelFreeAngle>210)carScript.direksiyon = -0.6f;
+				if(wheelFreeAngle>230)carScript.direksiyon = -0.65f;
+				if(wheelFreeAngle>250)carScript.direksiyon = -0.7f;
+				if(wheelFreeAngle>270)carScript.direksiyon = -0.75f;
+				if(wheelFreeAngle>290)carScript.direksiyon = -0.8f;
+				if(wheelFreeAngle>310)carScript.direksiyon = -0.85f;
+				if(wheelFreeAngle>330)carScript.direksiyon = -0.9f;
+				if(wheelFreeAngle>350)carScript.direksiyon = -0.95f;
+				if(wheelFreeAngle>370)carScript.direksiyon = -1.0f;
+				if(wheelFreeAngle<-10)carScript.direksiyon = 0.1f;
+				if(wheelFreeAngle<-30)carScript.direksiyon = 0.15f;
+				if(wheelFreeAngle<-50)carScript.direksiyon = 0.2f;
+				if(wheelFreeAngle<-70)carScript.direksiyon = 0.25f;
+				if(wheelFreeAngle<-90)carScript.direksiyon = 0.3f;
+				if(wheelFreeAngle<-110)carScript.direksiyon = 0.35f;
+				if(wheelFreeAngle<-130)carScript.direksiyon = 0.4f;
+				if(wheelFreeAngle<-150)carScript.direksiyon = 0.45f;
+				if(wheelFreeAngle<-170)carScript.direksiyon = 0.5f;
+				if(wheelFreeAngle<-190)carScript.direksiyon = 0.55f;
+				if(wheelFreeAngle<-210)carScript.direksiyon = 0.6f;
+				if(wheelFreeAngle<-230)carScript.direksiyon = 0.65f;
+				if(wheelFreeAngle<-250)carScript.direksiyon = 0.7f;
+				if(wheelFreeAngle<-270)carScript.direksiyon = 0.75f;
+				if(wheelFreeAngle<-290)carScript.direksiyon = 0.8f;
+				if(wheelFreeAngle<-310)carScript.direksiyon = 0.85f;
+				if(wheelFreeAngle<-330)carScript.direksiyon = 0.9f;
+				if(wheelFreeAngle<-350)carScript.direksiyon = 0.95f;
+				if(wheelFreeAngle<-370)carScript.direksiyon = 1.0f;
 				// When the remaining angle is smaller than one step, the wheel snaps to 0 instead
 				// of overshooting past centre.
 				if ( Mathf.Abs( distance ) > Mathf.Abs( wheelAngle ) ) 
