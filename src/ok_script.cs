@@ -2,14 +2,14 @@ using UnityEngine;
 
 public class ok_script : MonoBehaviour {
 	
-	public GameObject asd;
+	public GameObject hedefObje;
 	public Transform hedef;
 	void Start () 
 	{
-		// This needs an object named "target" in the scene; without it asd is null and the next
-		// line throws.
-		asd = GameObject.Find("target");
-		hedef = asd.transform;
+		// This needs an object named "target" in the scene; without it hedefObje is null and the
+		// next line throws.
+		hedefObje = GameObject.Find("target");
+		hedef = hedefObje.transform;
 	}
 	
 	void Update () 
